@@ -8,6 +8,8 @@ namespace Undying
 {
     public partial class SceneLoadHandleReference : MonoBehaviour
     {
+        public string Name;
+        private AsyncOperationHandle<SceneInstance> _handle;
 
         public void SetHandle(AsyncOperationHandle<SceneInstance> handle)
         {
